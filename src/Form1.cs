@@ -22,6 +22,7 @@ namespace AltinoSerial
 
         int SerialPortNo = 0;
         public static string LogFileName;
+        static readonly object LogLock = new object();
         public const byte STX = 0x02; // Start Command
         public const byte ETX = 0x03; // End Command
         static string rTextParse = "";
@@ -236,9 +237,11 @@ namespace AltinoSerial
             if (SteerMode != 0x00)
             {
                 int tStep = Convert.ToByte(tBoxSteerStep.Text);
-                tSteerOutL = Convert.ToByte(tBoxStreer.Text) + tStep;
+                if (Direction == 0x01) tStep = -tStep;
+                tSteerOutL = Convert.ToInt16(tBoxStreer.Text) + tStep;
                 if (tSteerOutL > 127) tSteerOutL = 127;
                 if (tSteerOutL < -127) tSteerOutL = -127;
+                tBoxStreer.Text = Convert.ToString(tSteerOutL);
                 if (tSteerOutL < 0) tSteerOutL = 0x80 - tSteerOutL;
             }
 
@@ -248,7 +251,7 @@ namespace AltinoSerial
             else
                 SendBufMain02[5] = (byte)tSteerOutL;
 
-            tBoxStreer.Text = Convert.ToString(Direction);
+            if (SteerMode == 0x00) tBoxStreer.Text = Convert.ToString(Direction);
             SendBufMain02[24] = SteerMode;   // Control Mode 0 : Direcrtion MODE
             SendBufMain02[25] = 0x00;   // Control Mode 0 : Direcrtion MODE
 
@@ -261,7 +264,7 @@ namespace AltinoSerial
 
             byte[] b_tText = Encoding.ASCII.GetBytes(tBoxDisplay.Text);
 
-            int tText = b_tText[0];
+            int tText = b_tText.Length > 0 ? b_tText[0] : 0;
             if (tText > 128) tText = tText - 128;
             else if ((tText > 0) && (tText < 128))
                 tText = 128 + tText;
@@ -349,9 +352,12 @@ namespace AltinoSerial
             this.AltinoSerial.Write(SendBufMain, 0, SendBufMain.Length);
 
             rBuffString = BitConverter.ToString(SendBufMain).Replace("-", " ");
-            using (StreamWriter sw = new StreamWriter(LogFileName, true))
+            lock (LogLock)
             {
-                sw.WriteLine("Send: " + rBuffString);
+                using (StreamWriter sw = new StreamWriter(LogFileName, true))
+                {
+                    sw.WriteLine("Send: " + rBuffString);
+                }
             }
 
             btnTextSend.Text = "Command: " + rBuffString;
@@ -362,7 +368,8 @@ namespace AltinoSerial
             if (!this.AltinoSerial.IsOpen) return;
 
             SensorInterval += timerAltino.Interval;
-            if (SensorInterval >= Convert.ToInt16(tBoxInterval.Text))
+            short tInterval;
+            if (Int16.TryParse(tBoxInterval.Text, out tInterval) && SensorInterval >= tInterval)
             {
                 SensorInterval = 0;
                 aSendSenorCommand(10);
@@ -428,8 +435,8 @@ namespace AltinoSerial
             if (!this.AltinoSerial.BaseStream.CanRead) return;
 
             // 읽은 길이를 리턴 받으면 실제 데이타를 읽을 수 있다.
-            int intBytesToRead = this.AltinoSerial.BytesToRead;
-            this.AltinoSerial.BaseStream.Read(rByteAll, 0, intBytesToRead);
+            int intBytesToRead = 0;
+            while (intBytesToRead < 56) intBytesToRead += this.AltinoSerial.BaseStream.Read(rByteAll, intBytesToRead, 56 - intBytesToRead);
 
             // 56 Bytes만 읽긔
             for (int i = 0; i < 56; i++) rBuffByte56[i] = rByteAll[i];
@@ -437,16 +444,20 @@ namespace AltinoSerial
             rBuffString = BitConverter.ToString(rBuffByte56).Replace("-", " ");
 
 
-            using (StreamWriter sw = new StreamWriter(LogFileName, true))
+            lock (LogLock)
             {
-                sw.WriteLine("Recv: " + rBuffString);
+                using (StreamWriter sw = new StreamWriter(LogFileName, true))
+                {
+                    sw.WriteLine("Recv: " + rBuffString);
+                }
             }
 
             // Thread 의 보호가 없기떄문에 btnTextRecv 변수(입출력)을 공유하기 어렵다.
             if (btnTextRecv.InvokeRequired)
             {
-                btnTextRecv.Invoke(new MethodInvoker(delegate {
-                    btnTextRecv.Text = "Altino: " + rBuffString.ToString();
+                string tRecv = rBuffString;
+                btnTextRecv.BeginInvoke(new MethodInvoker(delegate {
+                    btnTextRecv.Text = "Altino: " + tRecv.ToString();
                 }));
             }
             else
@@ -500,7 +511,7 @@ namespace AltinoSerial
                 btnTextMTemp.Text = _atinoSen10.MTemp.ToString();
             };
 
-            this.Invoke(myDelegate);
+            this.BeginInvoke(myDelegate);
 
         }
 

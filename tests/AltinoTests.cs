@@ -2,6 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -121,6 +122,17 @@ namespace AltinoSerial.Tests
             }
         }
 
+        // 포트가 닫혀 있으므로 버튼 처리는 SendData 의 Write 에서 멈춘다: 그 전에 상자와 SendBufMain 을 채운다
+        static void ClickToSend(Form form, string name)
+        {
+            Assert.Throws<InvalidOperationException>(() => Find<Button>(form, name).PerformClick());
+        }
+
+        static byte[] SendBufMain(Form1 form)
+        {
+            return (byte[])typeof(Form1).GetField("SendBufMain", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
         [Fact]
         public void SensorFrameShowsOnTheForm()
         {
@@ -128,7 +140,13 @@ namespace AltinoSerial.Tests
             {
                 form.Show();
                 ALTINO.AltinoSensor10 sen = ALTINO.aParseSensor56(AltinoTests.SensorFrame());
-                typeof(Form1).GetMethod("UpdateAltinoSensor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sen });
+
+                // AltinoDataReceived 처럼 시리얼 스레드에서 부른다: UI 스레드가 포트를 닫느라 바빠도 기다리지 않아야 한다
+                Thread serial = new Thread(() => typeof(Form1).GetMethod("UpdateAltinoSensor", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { sen }));
+                serial.IsBackground = true;
+                serial.Start();
+                Assert.True(serial.Join(5000));
+                Application.DoEvents();
 
                 for (int i = 1; i <= 6; i++)
                     Assert.Equal((1000 + i).ToString(), Find<Button>(form, "btnTextIR" + i).Text);
@@ -136,6 +154,47 @@ namespace AltinoSerial.Tests
                 Assert.Equal("930", Find<Button>(form, "btnTextSteerVal").Text);
                 Assert.Equal("-2047", Find<Button>(form, "btnTextAccGX").Text);
                 Assert.Equal("3002", Find<Button>(form, "btnTextTemp").Text);
+            }
+        }
+
+        [Fact]
+        public void SteerButtonsSendDirectionOrStepTheSteerValue()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                TextBox tBoxStreer = Find<TextBox>(form, "tBoxStreer");
+
+                ClickToSend(form, "btnSteerRight");
+                Assert.Equal("3", tBoxStreer.Text);
+                Assert.Equal(new byte[] { 3, 0 }, new[] { SendBufMain(form)[5], SendBufMain(form)[24] });
+
+                Find<TextBox>(form, "tBoxSteerMode").Text = "1";
+                ClickToSend(form, "btnSteerLeft");
+                ClickToSend(form, "btnSteerLeft");
+                Assert.Equal("-1", tBoxStreer.Text);
+                Assert.Equal(new byte[] { 0x81, 1 }, new[] { SendBufMain(form)[5], SendBufMain(form)[24] });
+
+                ClickToSend(form, "btnSteerRight");
+                Assert.Equal("1", tBoxStreer.Text);
+                Assert.Equal(1, SendBufMain(form)[5]);
+            }
+        }
+
+        [Fact]
+        public void TextSendsTheFirstCharacterOrZeroWhenEmpty()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                TextBox tBoxDisplay = Find<TextBox>(form, "tBoxDisplay");
+
+                ClickToSend(form, "btnText");
+                Assert.Equal(128 + 'M', SendBufMain(form)[12]);
+
+                tBoxDisplay.Text = "";
+                ClickToSend(form, "btnText");
+                Assert.Equal(0, SendBufMain(form)[12]);
             }
         }
     }
