@@ -47,9 +47,9 @@ namespace AltinoSerial
         {
             this.AltinoSerial = new SerialPort();
             cBoxSerial.DataSource = SerialPort.GetPortNames();
-            String[] str01 = SerialPort.GetPortNames();
+            String[] portNames = SerialPort.GetPortNames();
             SerialPortNo = 0;
-            foreach (String str02 in str01)
+            foreach (String portName in portNames)
             {
                 SerialPortNo++;
             }
@@ -70,9 +70,9 @@ namespace AltinoSerial
             cBoxSerial.DataSource = null;
             cBoxSerial.Items.Clear();
             cBoxSerial.DataSource = SerialPort.GetPortNames();
-            String[] str01 = SerialPort.GetPortNames();
+            String[] portNames = SerialPort.GetPortNames();
             SerialPortNo = 0;
-            foreach (String str02 in str01)
+            foreach (String portName in portNames)
             {
                 SerialPortNo++;
             }
