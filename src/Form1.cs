@@ -13,7 +13,7 @@ namespace AltinoSerial
         {
 
             InitializeComponent();
-            timerAltino.Tick += new EventHandler(timerPortScan_Tick);
+            timerAltino.Tick += new EventHandler(timerAltino_Tick);
             timerAltino.Interval = 10; // Set to 10 ms.
             timerAltino.Start();
             LogFileName = "Log"+ DateTime.Now.ToString("-yyyyMMdd-HHmmss") +".txt";
@@ -363,7 +363,7 @@ namespace AltinoSerial
             btnTextSend.Text = "Command: " + rBuffString;
         }
 
-        private void timerPortScan_Tick(object sender, EventArgs e)
+        private void timerAltino_Tick(object sender, EventArgs e)
         {
             if (!this.AltinoSerial.IsOpen) return;
 
