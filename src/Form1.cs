@@ -36,8 +36,8 @@ namespace AltinoSerial
         byte[] SenData31A = Enumerable.Repeat((byte)0, 31).ToArray();
         byte[] SenData31B = Enumerable.Repeat((byte)0, 31).ToArray();
 
-        ALTINO.AltinoSensor01 atinoSen01 = new ALTINO.AltinoSensor01();
-        ALTINO.AltinoSensor02 atinoSen02 = new ALTINO.AltinoSensor02();
+        ALTINO.AltinoSensor01 altinoSen01 = new ALTINO.AltinoSensor01();
+        ALTINO.AltinoSensor02 altinoSen02 = new ALTINO.AltinoSensor02();
         int SensorInterval = 0;
         bool fReadSensor = false;
 
@@ -372,7 +372,7 @@ namespace AltinoSerial
             if (Int16.TryParse(tBoxInterval.Text, out tInterval) && SensorInterval >= tInterval)
             {
                 SensorInterval = 0;
-                aSendSenorCommand(10);
+                aSendSensorCommand(10);
             }
 
         }
@@ -469,53 +469,53 @@ namespace AltinoSerial
             if (!(rBuffByte56[1] == 56)) return;
             if (!((ALTINO.CheckSum56(rBuffByte56)) == (int)rBuffByte56[2])) return;
 
-            ALTINO.AltinoSensor10 atinoSen10 = new ALTINO.AltinoSensor10();
-            atinoSen10 = ALTINO.aParseSensor56(rBuffByte56);
+            ALTINO.AltinoSensor10 altinoSen10 = new ALTINO.AltinoSensor10();
+            altinoSen10 = ALTINO.aParseSensor56(rBuffByte56);
 
-            UpdateAltinoSensor(atinoSen10);
+            UpdateAltinoSensor(altinoSen10);
 
         }
 
-        private void UpdateAltinoSensor(ALTINO.AltinoSensor10 _atinoSen10)
+        private void UpdateAltinoSensor(ALTINO.AltinoSensor10 _altinoSen10)
         {
             MyDelegate myDelegate = () =>
             {
-                btnTextIR1.Text = _atinoSen10.IR[0].ToString();
-                btnTextIR2.Text = _atinoSen10.IR[1].ToString();
-                btnTextIR3.Text = _atinoSen10.IR[2].ToString();
-                btnTextIR4.Text = _atinoSen10.IR[3].ToString();
-                btnTextIR5.Text = _atinoSen10.IR[4].ToString();
-                btnTextIR6.Text = _atinoSen10.IR[5].ToString();
+                btnTextIR1.Text = _altinoSen10.IR[0].ToString();
+                btnTextIR2.Text = _altinoSen10.IR[1].ToString();
+                btnTextIR3.Text = _altinoSen10.IR[2].ToString();
+                btnTextIR4.Text = _altinoSen10.IR[3].ToString();
+                btnTextIR5.Text = _altinoSen10.IR[4].ToString();
+                btnTextIR6.Text = _altinoSen10.IR[5].ToString();
 
-                btnTextGyroX.Text = _atinoSen10.Gyro[0].ToString();
-                btnTextGyroY.Text = _atinoSen10.Gyro[1].ToString();
-                btnTextGyroZ.Text = _atinoSen10.Gyro[2].ToString();
+                btnTextGyroX.Text = _altinoSen10.Gyro[0].ToString();
+                btnTextGyroY.Text = _altinoSen10.Gyro[1].ToString();
+                btnTextGyroZ.Text = _altinoSen10.Gyro[2].ToString();
 
-                btnTextAccGX.Text = _atinoSen10.AccG[0].ToString();
-                btnTextAccGY.Text = _atinoSen10.AccG[1].ToString();
-                btnTextAccGZ.Text = _atinoSen10.AccG[2].ToString();
+                btnTextAccGX.Text = _altinoSen10.AccG[0].ToString();
+                btnTextAccGY.Text = _altinoSen10.AccG[1].ToString();
+                btnTextAccGZ.Text = _altinoSen10.AccG[2].ToString();
 
-                btnTextMagX.Text = _atinoSen10.Mag[0].ToString();
-                btnTextMagY.Text = _atinoSen10.Mag[1].ToString();
-                btnTextMagZ.Text = _atinoSen10.Mag[2].ToString();
+                btnTextMagX.Text = _altinoSen10.Mag[0].ToString();
+                btnTextMagY.Text = _altinoSen10.Mag[1].ToString();
+                btnTextMagZ.Text = _altinoSen10.Mag[2].ToString();
 
-                btnTextCDS.Text = _atinoSen10.CDS.ToString();
-                btnTextBatt.Text = _atinoSen10.Batt.ToString();
+                btnTextCDS.Text = _altinoSen10.CDS.ToString();
+                btnTextBatt.Text = _altinoSen10.Batt.ToString();
 
-                btnTextSteerTQ.Text = _atinoSen10.SteerMoTQ.ToString();
-                btnTextSteerVal.Text = _atinoSen10.SteerVal.ToString();
-                btnTextMotoTQR.Text = _atinoSen10.MoTQR.ToString();
-                btnTextMotoTQL.Text = _atinoSen10.MoTQL.ToString();
+                btnTextSteerTQ.Text = _altinoSen10.SteerMoTQ.ToString();
+                btnTextSteerVal.Text = _altinoSen10.SteerVal.ToString();
+                btnTextMotoTQR.Text = _altinoSen10.MoTQR.ToString();
+                btnTextMotoTQL.Text = _altinoSen10.MoTQL.ToString();
 
-                btnTextTemp.Text = _atinoSen10.Temp.ToString();
-                btnTextMTemp.Text = _atinoSen10.MTemp.ToString();
+                btnTextTemp.Text = _altinoSen10.Temp.ToString();
+                btnTextMTemp.Text = _altinoSen10.MTemp.ToString();
             };
 
             this.BeginInvoke(myDelegate);
 
         }
 
-        void aSendSenorCommand(int command)
+        void aSendSensorCommand(int command)
         {
             if (!fReadSensor) return;
 
@@ -534,7 +534,7 @@ namespace AltinoSerial
             else
                 btnReadSensor.Text = "Read Sensor";
 
-            aSendSenorCommand(10);
+            aSendSensorCommand(10);
         }
 
         private void btnPortClose_Click(object sender, EventArgs e)
