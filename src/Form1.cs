@@ -319,39 +319,39 @@ namespace AltinoSerial
 
         public void SendData(byte[] Sendbuf1, byte SendCommand, byte option)
         {
-            byte[] SendBufMain;
-            SendBufMain = Enumerable.Repeat((byte)0, 28).ToArray();
+            byte[] SendFrame;
+            SendFrame = Enumerable.Repeat((byte)0, 28).ToArray();
 
-            SendBufMain[0] = STX; //Start
-            SendBufMain[1] = 28; // Length
+            SendFrame[0] = STX; //Start
+            SendFrame[1] = 28; // Length
 
-            SendBufMain[3] = (byte)1; // Source ID
-            SendBufMain[4] = SendCommand; // Command Code
+            SendFrame[3] = (byte)1; // Source ID
+            SendFrame[4] = SendCommand; // Command Code
 
             for (int i = 5; i < 25; i++) //Data Samples
             {
-                SendBufMain[i] = Sendbuf1[i];
+                SendFrame[i] = Sendbuf1[i];
             }
 
-            SendBufMain[21] = (byte)(Sendbuf1[21] | 0x01); //making Buzzer Enabled
+            SendFrame[21] = (byte)(Sendbuf1[21] | 0x01); //making Buzzer Enabled
 
-            SendBufMain[26] = 0x00FF;
-            SendBufMain[27] = ETX; //End
+            SendFrame[26] = 0x00FF;
+            SendFrame[27] = ETX; //End
 
             int checkSum = 0;
             int length = 27; //Length + 1
 
-            checkSum += SendBufMain[1]; //Length
+            checkSum += SendFrame[1]; //Length
             for (int i = 3; i <= length; i++)
             {
-                checkSum += SendBufMain[i]; //Source ID부터
+                checkSum += SendFrame[i]; //Source ID부터
             }
             checkSum = checkSum % 256;
-            SendBufMain[2] = (byte)checkSum;
+            SendFrame[2] = (byte)checkSum;
 
-            this.AltinoSerial.Write(SendBufMain, 0, SendBufMain.Length);
+            this.AltinoSerial.Write(SendFrame, 0, SendFrame.Length);
 
-            rBuffString = BitConverter.ToString(SendBufMain).Replace("-", " ");
+            rBuffString = BitConverter.ToString(SendFrame).Replace("-", " ");
             lock (LogLock)
             {
                 using (StreamWriter sw = new StreamWriter(LogFileName, true))
