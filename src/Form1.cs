@@ -186,8 +186,7 @@ namespace AltinoSerial
 
         private void btnSteer_Click(object sender, EventArgs e)
         {
-            byte[] SendBufMain02 = Enumerable.Repeat((byte)0, 28).ToArray(); //새로 초기화
-            SendBufMain02 = SendBufMain;
+            byte[] SendBufMain02 = SendBufMain;
 
             int tSteerOutL = Convert.ToInt16(tBoxStreer.Text);
 
@@ -211,8 +210,7 @@ namespace AltinoSerial
 
         private void btnSteerCenter_Click(object sender, EventArgs e)
         {
-            byte[] SendBufMain02 = Enumerable.Repeat((byte)0, 28).ToArray();
-            SendBufMain02 = SendBufMain;
+            byte[] SendBufMain02 = SendBufMain;
             SendBufMain02[5] = 0x02;
             SendBufMain02[24] = 0x00; // Control Mode 0 : Direcrtion MODE
             SendBufMain02[25] = 0x00;   // Control Mode 0 : Direcrtion MODE
@@ -229,8 +227,7 @@ namespace AltinoSerial
 
         void SendSteer(byte SteerMode, byte Direction)
         {
-            byte[] SendBufMain02 = Enumerable.Repeat((byte)0, 28).ToArray();
-            SendBufMain02 = SendBufMain;
+            byte[] SendBufMain02 = SendBufMain;
 
             int tSteerOutL = 0;
 
@@ -260,8 +257,6 @@ namespace AltinoSerial
 
         private void btnText_Click(object sender, EventArgs e)
         {
-            byte[] SendBufMain02 = Enumerable.Repeat((byte)0, 28).ToArray();
-
             byte[] b_tText = Encoding.ASCII.GetBytes(tBoxDisplay.Text);
 
             int tText = b_tText.Length > 0 ? b_tText[0] : 0;
@@ -269,7 +264,7 @@ namespace AltinoSerial
             else if ((tText > 0) && (tText < 128))
                 tText = 128 + tText;
 
-            SendBufMain02 = SendBufMain;
+            byte[] SendBufMain02 = SendBufMain;
             SendBufMain02[12] = Convert.ToByte(tText);
 
             SendData(SendBufMain02, Convert.ToByte(tbCommand.Text), 0);
@@ -277,9 +272,7 @@ namespace AltinoSerial
 
         private void btnLED_Click(object sender, EventArgs e)
         {
-            byte[] SendBufMain02 = Enumerable.Repeat((byte)0, 28).ToArray();
-
-            SendBufMain02 = SendBufMain;
+            byte[] SendBufMain02 = SendBufMain;
             SendBufMain02[12] = 0x00; //fixed
             SendBufMain02[13] = (byte)(Convert.ToInt32(tBoxLED0.Text, 16));
             SendBufMain02[14] = (byte)(Convert.ToInt32(tBoxLED1.Text, 16));
@@ -295,9 +288,7 @@ namespace AltinoSerial
 
         private void btnLEDOff_Click(object sender, EventArgs e)
         {
-            byte[] SendBufMain02 = Enumerable.Repeat((byte)0, 28).ToArray();
-
-            SendBufMain02 = SendBufMain;
+            byte[] SendBufMain02 = SendBufMain;
             for (int i = 12; i <= 20; i++)
                 SendBufMain02[i] = 0x00;
 
@@ -306,9 +297,7 @@ namespace AltinoSerial
 
         private void btnSound_Click(object sender, EventArgs e)
         {
-            byte[] SendBufMain02 = Enumerable.Repeat((byte)0, 28).ToArray();
-
-            SendBufMain02 = SendBufMain;
+            byte[] SendBufMain02 = SendBufMain;
             SendBufMain02[22] = Convert.ToByte(tBoxSound.Text);
 
             SendData(SendBufMain02, Convert.ToByte(tbCommand.Text), 0);
@@ -457,7 +446,7 @@ namespace AltinoSerial
             {
                 string tRecv = rBuffString;
                 btnTextRecv.BeginInvoke(new MethodInvoker(delegate {
-                    btnTextRecv.Text = "Altino: " + tRecv.ToString();
+                    btnTextRecv.Text = "Altino: " + tRecv;
                 }));
             }
             else
@@ -469,8 +458,7 @@ namespace AltinoSerial
             if (!(rBuffByte56[1] == 56)) return;
             if (!((ALTINO.CheckSum56(rBuffByte56)) == (int)rBuffByte56[2])) return;
 
-            ALTINO.AltinoSensor10 altinoSen10 = new ALTINO.AltinoSensor10();
-            altinoSen10 = ALTINO.aParseSensor56(rBuffByte56);
+            ALTINO.AltinoSensor10 altinoSen10 = ALTINO.aParseSensor56(rBuffByte56);
 
             UpdateAltinoSensor(altinoSen10);
 
@@ -519,10 +507,7 @@ namespace AltinoSerial
         {
             if (!fReadSensor) return;
 
-            byte[] SendBufMain02;
-            SendBufMain02 = SendBufMain;
-
-            SendData(SendBufMain02, 10, 0);
+            SendData(SendBufMain, 10, 0);
 
         }
 
