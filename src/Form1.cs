@@ -137,8 +137,8 @@ namespace AltinoSerial
             if (tGoRight < 0) tGoRightCnv = (backwardBegin - tGoRight);
             else tGoRightCnv = tGoRight;
 
-            SendBufMain02[6] = (byte)(0x00);   // Right High Byte
-            SendBufMain02[9] = (byte)(0x00); // Left High Byte
+            SendBufMain02[6] = 0x00;   // Right High Byte
+            SendBufMain02[9] = 0x00; // Left High Byte
             SendBufMain02[7] = (byte)(tGoRightCnv / 0x100); //Spd1OutL;
             SendBufMain02[8] = (byte)(tGoRightCnv % 0x100); //Spd2OutL;
             SendBufMain02[10] = (byte)(tGoLeftCnv / 0x100); // Spd3OutH;
@@ -314,7 +314,7 @@ namespace AltinoSerial
             SendFrame[0] = STX; //Start
             SendFrame[1] = 28; // Length
 
-            SendFrame[3] = (byte)1; // Source ID
+            SendFrame[3] = 1; // Source ID
             SendFrame[4] = SendCommand; // Command Code
 
             for (int i = 5; i < 25; i++) //Data Samples
@@ -456,7 +456,7 @@ namespace AltinoSerial
 
             if (!(rBuffByte56[0] == STX && rBuffByte56[55] == ETX)) return; //check STX and ETX
             if (!(rBuffByte56[1] == 56)) return;
-            if (!((ALTINO.CheckSum56(rBuffByte56)) == (int)rBuffByte56[2])) return;
+            if (!(ALTINO.CheckSum56(rBuffByte56) == rBuffByte56[2])) return;
 
             ALTINO.AltinoSensor10 altinoSen10 = ALTINO.aParseSensor56(rBuffByte56);
 

@@ -34,9 +34,9 @@ namespace AltinoSerial
             Sen.MoTQL = senData56[21] * 256 + senData56[22];
             Sen.Temp = senData56[49] * 256 + senData56[50];
             Sen.CDS = senData56[43] * 256 + senData56[44];
-            Sen.AccG[0] = senData56[25] * 256 + senData56[26] * 1L;
-            Sen.AccG[1] = senData56[27] * 256 + senData56[28] * 1L;
-            Sen.AccG[2] = senData56[29] * 256 + senData56[30] * 1L;
+            Sen.AccG[0] = senData56[25] * 256 + senData56[26];
+            Sen.AccG[1] = senData56[27] * 256 + senData56[28];
+            Sen.AccG[2] = senData56[29] * 256 + senData56[30];
             {
                 long AccGTemp = 0;
 
@@ -55,16 +55,16 @@ namespace AltinoSerial
                 if (AccGTemp > 2048) Sen.AccG[2] = Sen.AccG[2] - 4096;
                 // ***** 가속도 센서-12 비트 필요 공식-수정-2테스트***************************************************
             }
-            Sen.Mag[0] = senData56[31] * 256 + senData56[32] * 1L;
-            Sen.Mag[1] = senData56[33] * 256 + senData56[34] * 1L;
-            Sen.Mag[2] = senData56[35] * 256 + senData56[36] * 1L;
+            Sen.Mag[0] = senData56[31] * 256 + senData56[32];
+            Sen.Mag[1] = senData56[33] * 256 + senData56[34];
+            Sen.Mag[2] = senData56[35] * 256 + senData56[36];
             Sen.SteerVal = senData56[45] * 256 + senData56[46];
             Sen.SteerMoTQ = senData56[23] * 256 + senData56[24];
             Sen.Batt = senData56[47] * 256 + senData56[48];
             Sen.Remote = senData56[51] * 256 + senData56[52];
-            Sen.Gyro[0] = senData56[37] * 256 + senData56[38] * 1L;
-            Sen.Gyro[1] = senData56[39] * 256 + senData56[40] * 1L;
-            Sen.Gyro[2] = senData56[41] * 256 + senData56[42] * 1L;
+            Sen.Gyro[0] = senData56[37] * 256 + senData56[38];
+            Sen.Gyro[1] = senData56[39] * 256 + senData56[40];
+            Sen.Gyro[2] = senData56[41] * 256 + senData56[42];
 
             if (Sen.AccG[0] > 32768) Sen.AccG[0] = Sen.AccG[0] - 65535; // -O
             if (Sen.AccG[1] > 32768) Sen.AccG[1] = Sen.AccG[1] - 65535; // +Y
