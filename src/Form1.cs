@@ -109,7 +109,7 @@ namespace AltinoSerial
                 {
                     this.AltinoSerial.Open();
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     MessageBox.Show("COM 포트 Open 오류");
                 }
